@@ -35,12 +35,12 @@ namespace AIMSConfigurationTool
             this.pbrCommStatus = new System.Windows.Forms.ProgressBar();
             this.tmrPeriodic = new System.Windows.Forms.Timer(this.components);
             this.btnRead = new System.Windows.Forms.Button();
-            this.gbxPCPort = new PPIGroupBoxLib.PPIGroupBox();
-            this.cbxPortName = new PPIComboBoxLib.PPIComboBox();
-            this.gbxCommPort = new PPIGroupBoxLib.PPIGroupBox();
-            this.nudSlaveID = new PPINumericUpDownLib.PPINumericUpDown();
-            this.cbxBaudRate = new PPIComboBoxLib.PPIComboBox();
-            this.cbxParity = new PPIComboBoxLib.PPIComboBox();
+            this.gbxPCPort = new ZALVOTRAGroupBoxLib.ZALVOTRAGroupBox();
+            this.cbxPortName = new ZALVOTRAComboBoxLib.ZALVOTRAComboBox();
+            this.gbxCommPort = new ZALVOTRAGroupBoxLib.ZALVOTRAGroupBox();
+            this.nudSlaveID = new ZALVOTRANumericUpDownLib.ZALVOTRANumericUpDown();
+            this.cbxBaudRate = new ZALVOTRAComboBoxLib.ZALVOTRAComboBox();
+            this.cbxParity = new ZALVOTRAComboBoxLib.ZALVOTRAComboBox();
             this.gbxPCPort.SuspendLayout();
             this.gbxCommPort.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudSlaveID)).BeginInit();
@@ -260,13 +260,13 @@ namespace AIMSConfigurationTool
         private System.Windows.Forms.Timer tmrPeriodic;
         private System.Windows.Forms.Button btnRead;
 
-        private PPIGroupBoxLib.PPIGroupBox gbxPCPort;
-        private PPIGroupBoxLib.PPIGroupBox gbxCommPort;
+        private ZALVOTRAGroupBoxLib.ZALVOTRAGroupBox gbxPCPort;
+        private ZALVOTRAGroupBoxLib.ZALVOTRAGroupBox gbxCommPort;
 
-        private PPIComboBoxLib.PPIComboBox cbxPortName;
-        private PPIComboBoxLib.PPIComboBox cbxBaudRate;
-        private PPIComboBoxLib.PPIComboBox cbxParity;
-        private PPINumericUpDownLib.PPINumericUpDown nudSlaveID;
+        private ZALVOTRAComboBoxLib.ZALVOTRAComboBox cbxPortName;
+        private ZALVOTRAComboBoxLib.ZALVOTRAComboBox cbxBaudRate;
+        private ZALVOTRAComboBoxLib.ZALVOTRAComboBox cbxParity;
+        private ZALVOTRANumericUpDownLib.ZALVOTRANumericUpDown nudSlaveID;
 
         #endregion
 

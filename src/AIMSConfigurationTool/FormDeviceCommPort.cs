@@ -180,7 +180,7 @@ namespace AIMSConfigurationTool
             string op = (mbObject.Operation == 0) ? "Read" : "Write";
             StringBuilder sb = new StringBuilder();
 
-            if (progressCounter == 100 || mbObject.Error != ErrorType.NoError)
+            if (progressCounter == 100 || mbObject.Error != ResponseError.NONE)
             {
                 sb.AppendLine("Device " + op + " Failed!");
                 sb.AppendLine("Device Not Connected or Communication Link Broken.");

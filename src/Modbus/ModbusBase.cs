@@ -31,7 +31,7 @@ namespace Modbus
         /// By element type, the bit tables pair with CoilValues and the register tables with
         /// RegValues.
         /// </summary>
-        DiscreteCoils,
+        DiscreteInputs,
         Coils,
         InputRegisters,
         HoldingRegisters

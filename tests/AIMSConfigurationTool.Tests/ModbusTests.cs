@@ -1,0 +1,80 @@
+using System.IO.Ports;
+using Modbus;
+using Xunit;
+
+namespace AIMSConfigurationTool.Tests
+{
+    public class ModbusTests
+    {
+        static ModbusSerialGateway Request(RequestOpeartion operation, RequestDataType type, ushort address, ushort quantity = 0)
+        {
+            return new ModbusSerialGateway { SlaveID = 1, Retrials = 1, ResponseTimeOut = 300, Operation = operation, DataType = type, StartAddress = address, ReadQuantity = quantity };
+        }
+
+        [Fact]
+        public void HoldingRegistersWrittenReadBack()
+        {
+            using (DeviceStandIn device = new DeviceStandIn("--id 1", Parity.Even))
+            {
+                ModbusSerialGateway write = Request(RequestOpeartion.WriteDataValues, RequestDataType.HoldingRegisters, 200);
+                write.RegValues.AddRange(new ushort[] { 1, 65535, 300 });
+                Assert.Equal(ResponseError.NONE, device.Run(write).Error);
+
+                ModbusSerialGateway read = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.HoldingRegisters, 200, 3));
+                Assert.Equal(ResponseError.NONE, read.Error);
+                Assert.Equal(new ushort[] { 1, 65535, 300 }, read.RegValues);
+            }
+        }
+
+        [Fact]
+        public void CoilsWrittenReadBackAndDiscreteInputsRead()
+        {
+            using (DeviceStandIn device = new DeviceStandIn("--id 1 --di 10=1,0,0,1,1,0,0,0,1"))
+            {
+                ModbusSerialGateway write = Request(RequestOpeartion.WriteDataValues, RequestDataType.Coils, 5);
+                write.CoilValues.AddRange(new[] { true, false, true, true, false, false, false, false, true, true });
+                Assert.Equal(ResponseError.NONE, device.Run(write).Error);
+
+                ModbusSerialGateway coils = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.Coils, 5, 10));
+                Assert.Equal(write.CoilValues, coils.CoilValues);
+
+                ModbusSerialGateway inputs = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.DiscreteInputs, 10, 9));
+                Assert.Equal(ResponseError.NONE, inputs.Error);
+                Assert.Equal(new[] { true, false, false, true, true, false, false, false, true }, inputs.CoilValues);
+            }
+        }
+
+        [Fact]
+        public void NoAnswerEndsTimeOut()
+        {
+            using (DeviceStandIn device = new DeviceStandIn("--id 7"))
+            {
+                ModbusSerialGateway read = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.HoldingRegisters, 1, 1));
+                Assert.Equal(ResponseError.TIME_OUT, read.Error);
+                // One send and one retry reached the line; the stand-in ignored both.
+                Assert.Equal("", System.IO.File.ReadAllText(device.LogFile));
+            }
+        }
+
+        [Fact]
+        public void ExceptionReplyEndsExceptionError()
+        {
+            using (DeviceStandIn device = new DeviceStandIn("--id 1"))
+            {
+                ModbusSerialGateway read = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.InputRegisters, 65500, 100));
+                Assert.Equal(ResponseError.EXCEPTION_ERROR, read.Error);
+                Assert.Equal(2, read.ExceptionErrorID);
+            }
+        }
+
+        [Fact]
+        public void RejectedRequestEndsInvalidPacketFormat()
+        {
+            using (DeviceStandIn device = new DeviceStandIn("--id 1"))
+            {
+                Assert.Equal(ResponseError.INVALID_PACKET_FORMAT, device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.HoldingRegisters, 1, 0)).Error);
+                Assert.Equal(ResponseError.INVALID_PACKET_FORMAT, device.Run(Request(RequestOpeartion.WriteDataValues, RequestDataType.DiscreteInputs, 1)).Error);
+            }
+        }
+    }
+}
