@@ -341,9 +341,9 @@ namespace AIMSConfigurationTool
 
             if (!string.IsNullOrEmpty(descriptionBlock))
             {
-                // Drops the marker and the two-character line break after it. Example: for
+                // Drops the marker and the line break after it. Example: for
                 // "AIMS-4T_Start" plus CRLF, 13 + 2 = 15 characters are removed.
-                descriptionBlock = descriptionBlock.Remove(0, startLine.Length + 2);
+                descriptionBlock = descriptionBlock.Remove(0, startLine.Length + Environment.NewLine.Length);
 
                 // Doubling each line break puts a blank line between the lines of the block.
                 descriptionBlock = descriptionBlock.Replace(Environment.NewLine, Environment.NewLine + Environment.NewLine);
