@@ -33,7 +33,7 @@ namespace AIMSConfigurationTool.Tests
                 $"{Path.Combine(root, "stubs", "device", "start-device.sh")} --link {link} --log {LogFile} {slaveArgs}")
             { UseShellExecute = false });
 
-            for (int i = 0; i < 100 && !File.Exists(link); i++)
+            for (int i = 0; i < 100 && !(File.Exists(link) && File.Exists(LogFile)); i++)
                 Thread.Sleep(50);
 
             Port = new SerialPort(link, 9600, parity, 8, StopBits.One);
