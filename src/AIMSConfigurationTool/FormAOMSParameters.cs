@@ -239,6 +239,7 @@ namespace AIMSConfigurationTool
             // The controls start from the module's own values, which the first-paint warning calls
             // application defaults.
             GetChannelParameters();
+            chxAOsFailsafeEnable.ForEach(chk => chk.CheckedChanged += chkAOFailSafeEnable_CheckedChanged);
 
 
         }
