@@ -4,6 +4,11 @@ using System.IO;
 using System.IO.Ports;
 using System.Threading;
 using Modbus;
+using Xunit;
+
+// ModbusHelper builds every packet in one shared buffer, as the program (one handler at a time)
+// allows; tests with handlers of their own therefore run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace AIMSConfigurationTool.Tests
 {
