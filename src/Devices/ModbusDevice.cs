@@ -29,7 +29,9 @@ namespace Devices
         readonly CommunicationHandler commHandler;
         readonly byte slaveId;
         readonly ModbusSerialGateway tickObject = new ModbusSerialGateway();
-        readonly Dictionary<ModbusSerialGateway, List<Parameter>> pending = new Dictionary<ModbusSerialGateway, List<Parameter>>();
+        // Requests go to the handler one at a time, the head of this list first, so that a device
+        // that does not answer fails the rest at once instead of after every block's retries.
+        readonly List<KeyValuePair<ModbusSerialGateway, List<Parameter>>> pending = new List<KeyValuePair<ModbusSerialGateway, List<Parameter>>>();
         readonly object sync = new object();
         bool batchFailed;
         bool batchTimedOut;
@@ -111,7 +113,7 @@ namespace Devices
         }
 
         /// <summary>
-        /// Queues one request per block of consecutive addresses of one data type.
+        /// Builds one request per block of consecutive addresses of one data type.
         /// </summary>
         protected void Transfer(List<Parameter> paras, RequestOpeartion operation)
         {
@@ -125,7 +127,8 @@ namespace Devices
 
             lock (sync)
             {
-                if (pending.Count == 0)
+                int queued = pending.Count;
+                if (queued == 0)
                 {
                     batchFailed = false;
                     batchTimedOut = false;
@@ -146,6 +149,8 @@ namespace Devices
                 }
                 if (pending.Count == 0)
                     DeviceCommState = CommunicationState.Completed;
+                else if (queued == 0)
+                    commHandler.ProcessNewRequest(pending[0].Key);
             }
         }
 
@@ -174,21 +179,18 @@ namespace Devices
                 }
             }
 
-            pending.Add(request, block);
-            commHandler.ProcessNewRequest(request);
+            pending.Add(new KeyValuePair<ModbusSerialGateway, List<Parameter>>(request, block));
         }
 
         void OnTick()
         {
             lock (sync)
             {
-                foreach (ModbusSerialGateway request in new List<ModbusSerialGateway>(pending.Keys))
+                if (pending.Count > 0 && pending[0].Key.RequestProcessed)
                 {
-                    if (!request.RequestProcessed)
-                        continue;
-
-                    List<Parameter> block = pending[request];
-                    pending.Remove(request);
+                    ModbusSerialGateway request = pending[0].Key;
+                    List<Parameter> block = pending[0].Value;
+                    pending.RemoveAt(0);
 
                     bool failed = (request.Error != ResponseError.NONE);
                     batchFailed |= failed;
@@ -207,7 +209,16 @@ namespace Devices
                         OnParameterRead(block[i]);
                     }
 
-                    if (pending.Count == 0)
+                    if (failed)
+                    {
+                        foreach (KeyValuePair<ModbusSerialGateway, List<Parameter>> rest in pending)
+                            rest.Value.ForEach(para => para.CommError = true);
+                        pending.Clear();
+                    }
+
+                    if (pending.Count > 0)
+                        commHandler.ProcessNewRequest(pending[0].Key);
+                    else
                     {
                         DeviceInCommError = batchTimedOut;
                         DeviceCommState = batchFailed ? CommunicationState.Failed : CommunicationState.Completed;
