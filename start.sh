@@ -1,8 +1,8 @@
 #!/bin/bash
 # Builds and starts the program under Mono, with the device stand-in on the serial line
 # /dev/ttyUSB0 (run as root). Arguments go to the stand-in device, e.g.
-#   ./start.sh --id 1 --hr 1597=42 --hr 1=1,2,2
-# (slave id 1, version index 42 = DIMS-16, port registers: slave id 1, baud index 2, parity index 2).
+#   ./start.sh --id 1 --hr 1597=32 --hr 1=1,2,2
+# (slave id 1, version index 32 = DIMS-16, port registers: slave id 1, baud index 2, parity index 2).
 # A first argument --link PATH puts the line at another path.
 set -u
 cd "$(dirname "$0")"
