@@ -4,6 +4,11 @@ using System.IO;
 using System.IO.Ports;
 using System.Threading;
 using Modbus;
+using Xunit;
+
+// ModbusHelper builds every packet in one shared buffer, as the program (one handler at a time)
+// allows; tests with handlers of their own therefore run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace AIMSConfigurationTool.Tests
 {
@@ -33,7 +38,7 @@ namespace AIMSConfigurationTool.Tests
                 $"{Path.Combine(root, "stubs", "device", "start-device.sh")} --link {link} --log {LogFile} {slaveArgs}")
             { UseShellExecute = false });
 
-            for (int i = 0; i < 100 && !File.Exists(link); i++)
+            for (int i = 0; i < 100 && !(File.Exists(link) && File.Exists(LogFile)); i++)
                 Thread.Sleep(50);
 
             Port = new SerialPort(link, 9600, parity, 8, StopBits.One);
