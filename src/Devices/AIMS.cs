@@ -11,9 +11,9 @@ namespace Devices
     /// </summary>
     public class AIMS : ModbusDevice, IConfigurable
     {
-        // Holding registers: field f of channel i is at CONFIG_ADDRESS + CHANNEL_STRIDE * i + f.
+        // Holding registers: field f of channel i is at CONFIG_ADDRESS + FIELDS * i + f, so that all
+        // channels' settings are one run of registers and go in as few requests as they can.
         const ushort CONFIG_ADDRESS = 100;
-        const int CHANNEL_STRIDE = 32;
         internal const int INPUT_TYPE = 0, DC_RESOLUTION = 1, UNITS = 2, ZERO_OFFSET = 3, DC_SIGNAL_LOW = 4, DC_SIGNAL_HIGH = 5,
             DC_RANGE_LOW = 6, DC_RANGE_HIGH = 7, LO_CLIP_ENABLE = 8, LO_CLIP_VALUE = 9, HI_CLIP_ENABLE = 10, HI_CLIP_VALUE = 11,
             ALARMS = 12, FIELDS = 28;   // alarm a: type, set point, hysteresis, inhibit at ALARMS + 4 * a
@@ -57,7 +57,7 @@ namespace Devices
             for (int i = 0; i < channels; i++)
             {
                 Parameter[] p = new Parameter[FIELDS];
-                ushort address = (ushort)(CONFIG_ADDRESS + CHANNEL_STRIDE * i);
+                ushort address = (ushort)(CONFIG_ADDRESS + FIELDS * i);
                 Parameter Add(int field, double defaultValue, double low, double high, ParaType type)
                 {
                     return p[field] = AddParameter(configParameters, (ushort)(address + field), defaultValue, low, high, type);
