@@ -186,8 +186,8 @@ namespace AIMSConfigurationTool
             if (chanCounts == 4)
             {
                 // This size cuts the form below the first row of channel groups (y 117, height
-                // 214); groups 5 to 8 sit at y 334.
-                this.Size = new Size(1136, 390);
+                // 214); groups 5 to 8 sit at y 334. The width stays as scaled to the font.
+                this.Size = new Size(this.Width, 390);
             }
 
             if (online == true)
