@@ -23,7 +23,7 @@ namespace AIMSConfigurationTool.Tests
         public readonly SerialPort Port;
         public readonly string LogFile;
 
-        public DeviceStandIn(string slaveArgs, Parity parity = Parity.None)
+        public DeviceStandIn(string slaveArgs, Parity parity = Parity.None, string link = null)
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs", "device")))
@@ -31,7 +31,7 @@ namespace AIMSConfigurationTool.Tests
 
             folder = Path.Combine(Path.GetTempPath(), "aimsct-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            string link = Path.Combine(folder, "tty");
+            link = link ?? Path.Combine(folder, "tty");
             LogFile = Path.Combine(folder, "log");
 
             process = Process.Start(new ProcessStartInfo("sh",

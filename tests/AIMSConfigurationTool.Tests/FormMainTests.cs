@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -33,6 +36,43 @@ namespace AIMSConfigurationTool.Tests
                     }
                 }
                 Assert.Equal(17, count);
+            }
+        }
+
+        static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void RefreshListsANewPort()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                ComboBox ports = Field<ComboBox>(form, "cbxPortName");
+                Assert.DoesNotContain("/dev/ttyUSB77", ports.Items.Cast<string>());
+                using (new DeviceStandIn("--id 1", link: "/dev/ttyUSB77"))
+                {
+                    Click(form, "btnComPortRefresh_Click");
+                    Assert.Contains("/dev/ttyUSB77", ports.Items.Cast<string>());
+                }
+            }
+        }
+
+        [Fact]
+        public void UserManualIsWrittenForTheSelectedModel()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Field<ComboBox>(form, "cbxModel").SelectedItem = "DIMS";
+                string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "UserManuals", "DIMS_8_16.pdf");
+                File.Delete(file);
+
+                // Opening it fails under Mono 6.8 (Process.Start of a .pdf); the file is written first.
+                Record.Exception(() => Click(form, "lblClickHere_Click"));
+                Assert.Equal(CalibrationTool.Properties.Resources.DIMS_8_16, File.ReadAllBytes(file));
             }
         }
 

@@ -12,17 +12,18 @@ namespace AIMSConfigurationTool.Tests
         }
 
         [Fact]
-        public void HoldingRegistersWrittenReadBack()
+        public void DevicePortSettingsWrittenReadBack()
         {
-            using (DeviceStandIn device = new DeviceStandIn("--id 1", Parity.Even))
+            // As FormDeviceCommPort does: slave id, baud index and parity index at registers 1 to 3.
+            using (DeviceStandIn device = new DeviceStandIn("--id 1 --hr 1=1,2,1", Parity.Even))
             {
-                ModbusSerialGateway write = Request(RequestOpeartion.WriteDataValues, RequestDataType.HoldingRegisters, 200);
-                write.RegValues.AddRange(new ushort[] { 1, 65535, 300 });
+                ModbusSerialGateway write = Request(RequestOpeartion.WriteDataValues, RequestDataType.HoldingRegisters, 1);
+                write.RegValues.AddRange(new ushort[] { 247, 6, 2 });
                 Assert.Equal(ResponseError.NONE, device.Run(write).Error);
 
-                ModbusSerialGateway read = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.HoldingRegisters, 200, 3));
+                ModbusSerialGateway read = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.HoldingRegisters, 1, 3));
                 Assert.Equal(ResponseError.NONE, read.Error);
-                Assert.Equal(new ushort[] { 1, 65535, 300 }, read.RegValues);
+                Assert.Equal(new ushort[] { 247, 6, 2 }, read.RegValues);
             }
         }
 
