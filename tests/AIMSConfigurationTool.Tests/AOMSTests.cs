@@ -6,16 +6,6 @@ namespace AIMSConfigurationTool.Tests
 {
     public class AOMSTests
     {
-        static void Run(AOMS aoms, bool write)
-        {
-            if (write)
-                aoms.WriteToDevice();
-            else
-                aoms.ReadFromDevice();
-            DeviceStandIn.Wait(() => aoms.DeviceCommState != AOMS.CommunicationState.InProgress);
-            Assert.Equal(AOMS.CommunicationState.Completed, aoms.DeviceCommState);
-        }
-
         [Fact]
         public void ConfigurationWrittenReadBackByFreshAOMS()
         {
@@ -30,10 +20,10 @@ namespace AIMSConfigurationTool.Tests
                 aoms.Channel[7].AORangeHigh = 12000;
                 aoms.Channel[7].AOFailSafeEnable = false;
                 aoms.Channel[7].AOFailSafeCounts = -2000;
-                Run(aoms, true);
+                DeviceStandIn.Transfer(aoms, true);
 
                 AOMS fresh = new AOMS(8, AOMS.Application.Configuartion, handler, 3);
-                Run(fresh, false);
+                DeviceStandIn.Transfer(fresh, false);
                 handler.Stop();
                 Assert.Equal(250, fresh.FailSafeTime);
                 Assert.Equal(4, fresh.Channel[7].AOType);
@@ -53,10 +43,10 @@ namespace AIMSConfigurationTool.Tests
                 AOMS aoms = new AOMS(4, AOMS.Application.Monitor, handler, 1);
                 handler.Start();
                 aoms.Channel[3].AOValue = -750;
-                Run(aoms, true);
+                DeviceStandIn.Transfer(aoms, true);
 
                 AOMS fresh = new AOMS(4, AOMS.Application.Monitor, handler, 1);
-                Run(fresh, false);
+                DeviceStandIn.Transfer(fresh, false);
                 handler.Stop();
                 Assert.Equal(-750, fresh.Channel[3].AOValue);
             }

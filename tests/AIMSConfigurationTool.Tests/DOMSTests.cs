@@ -8,16 +8,6 @@ namespace AIMSConfigurationTool.Tests
 {
     public class DOMSTests
     {
-        static void Run(DOMS doms, bool write)
-        {
-            if (write)
-                doms.WriteToDevice();
-            else
-                doms.ReadFromDevice();
-            DeviceStandIn.Wait(() => doms.DeviceCommState != DOMS.CommunicationState.InProgress);
-            Assert.Equal(DOMS.CommunicationState.Completed, doms.DeviceCommState);
-        }
-
         [Fact]
         public void ConfigurationWrittenReadBackByFreshDoms()
         {
@@ -33,10 +23,10 @@ namespace AIMSConfigurationTool.Tests
                 doms.Channel[11].FailSafeEnable = true;
                 doms.Channel[11].FailSafeStatus = true;
                 doms.FailSafeTime = 45;
-                Run(doms, true);
+                DeviceStandIn.Transfer(doms, true);
 
                 DOMS fresh = new DOMS(DOMS.Application.Configuartion, handler, 3);
-                Run(fresh, false);
+                DeviceStandIn.Transfer(fresh, false);
                 handler.Stop();
                 Assert.Equal(new[] { 1, 0, 2 }, new[] { fresh.Channel[0].OutputType, fresh.Channel[1].OutputType, fresh.Channel[11].OutputType });
                 Assert.Equal(new[] { 30000, 250, 45 }, new[] { fresh.Channel[11].PulseONTime, fresh.Channel[11].PulseOFFTime, fresh.FailSafeTime });
@@ -53,10 +43,10 @@ namespace AIMSConfigurationTool.Tests
                 CommunicationHandler handler = new CommunicationHandler(device.Port);
                 DOMS doms = new DOMS(DOMS.Application.Configuartion, handler, 1);
                 handler.Start();
-                Run(doms, true);
+                DeviceStandIn.Transfer(doms, true);
                 doms.SavePulseTimeToFEE();
-                Run(doms, true);
-                Run(doms, true);
+                DeviceStandIn.Transfer(doms, true);
+                DeviceStandIn.Transfer(doms, true);
                 handler.Stop();
 
                 string[] writes = File.ReadAllLines(device.LogFile).Where(l => l.StartsWith("fc=16")).ToArray();
@@ -78,10 +68,10 @@ namespace AIMSConfigurationTool.Tests
                 doms.Channel[0].OutputStatus = true;
                 doms.Channel[11].OutputStatus = true;
                 handler.Start();
-                Run(doms, true);
+                DeviceStandIn.Transfer(doms, true);
 
                 DOMS fresh = new DOMS(DOMS.Application.Monitor, handler, 1);
-                Run(fresh, false);
+                DeviceStandIn.Transfer(fresh, false);
                 handler.Stop();
                 Assert.Equal(new[] { 0, 11 }, Enumerable.Range(0, 12).Where(i => fresh.Channel[i].OutputStatus));
             }

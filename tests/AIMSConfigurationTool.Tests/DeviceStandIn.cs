@@ -59,6 +59,19 @@ namespace AIMSConfigurationTool.Tests
             return request;
         }
 
+        /// <summary>
+        /// Runs one read or write of a device whose handler is started, and checks it completes.
+        /// </summary>
+        public static void Transfer(Devices.ModbusDevice device, bool write)
+        {
+            if (write)
+                device.WriteToDevice();
+            else
+                device.ReadFromDevice();
+            Wait(() => device.DeviceCommState != Devices.ModbusDevice.CommunicationState.InProgress);
+            Assert.Equal(Devices.ModbusDevice.CommunicationState.Completed, device.DeviceCommState);
+        }
+
         public static void Wait(Func<bool> done, int seconds = 15)
         {
             for (int i = 0; i < seconds * 20 && !done(); i++)
