@@ -52,6 +52,8 @@ namespace Devices
                 types.AddRange(dcSignals);
             InputTypes = types.ToArray();
             Units = (letter == 'T' || letter == 'P') ? temperatureUnits : allUnits;
+            // AIMS has no response time: its files and form carry none, so a write must leave register 4 alone.
+            configParameters.Find(para => para.ModbusAddress == RESPONSE_TIME_ADDRESS).ReadOnly = true;
 
             Channel = new AIChannel[channels];
             for (int i = 0; i < channels; i++)

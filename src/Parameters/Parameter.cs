@@ -84,7 +84,7 @@ namespace Parameters
                 int res = (int)GetResolution();
                 double[] scale = { 1,10,100,1000,10000 };
 
-                return (ushort)(int)Math.Round(value * scale[res]);   // via int, so a negative value wraps to two's complement on every CPU
+                return (ushort)(int)Math.Round(value * scale[res], MidpointRounding.AwayFromZero);   // via int, so a negative value wraps to two's complement on every CPU
             }
             set
             {

@@ -24,7 +24,7 @@ namespace AIMSConfigurationTool.Tests
         [Fact]
         public void ConfigurationWrittenReadBack()
         {
-            using (DeviceStandIn device = new DeviceStandIn("--id 1"))
+            using (DeviceStandIn device = new DeviceStandIn("--id 1 --hr 4=50"))
             {
                 AIMS written = Transfer(device, "AIMS-4U", AIMS.Application.Configuartion, a =>
                 {
@@ -35,6 +35,9 @@ namespace AIMSConfigurationTool.Tests
                     a.Channel[0].Alarm[3].Inhibit = true;
                     a.Channel[1].ZeroOffset = -1.5;     // a thermocouple: one decimal
                     a.Channel[1].HiClipValue = 1200.5;
+                    a.Channel[2].InputType = 9;
+                    a.Channel[2].DCResolution = 0;
+                    a.Channel[2].Alarm[0].Hysteresis = 0.5;     // shown as 1 at resolution 1
                     a.WriteToDevice();
                 });
                 Assert.Equal(AIMS.CommunicationState.Completed, written.DeviceCommState);
@@ -44,6 +47,8 @@ namespace AIMSConfigurationTool.Tests
                 AIChannel c = aims.Channel[0];
                 Assert.Equal(new object[] { 9, 2, 1.15, -10.25, true }, new object[] { c.InputType, c.DCResolution, c.DCRangeHigh, c.Alarm[3].SetPoint, c.Alarm[3].Inhibit });
                 Assert.Equal(new[] { -1.5, 1200.5 }, new[] { aims.Channel[1].ZeroOffset, aims.Channel[1].HiClipValue });
+                Assert.Equal(1, aims.Channel[2].Alarm[0].Hysteresis);
+                Assert.Equal(50, aims.ResponseTime);    // an AIMS write leaves register 4 alone
             }
         }
 
