@@ -66,37 +66,47 @@ namespace Modbus
 
         public void Stop()
         {
-            scanRequestTimer.Stop();
-            // The flag is set after stopping so that a tick already running does not restart the
-            // timer.
-            stopCommandReceived = true;
+            // The lock keeps a running tick from restarting the timer between its flag check and
+            // its restart.
+            lock (scanRequestTimer)
+            {
+                scanRequestTimer.Stop();
+                stopCommandReceived = true;
+            }
         }
 
         public void RegisterForSerialService(ISerialCommunicable device)
         {
             // Registration is unique, so repeated calls have no effect.
-            if (registeredObjects.Count == 0)
-                registeredObjects.Add(device);
-            else
+            lock (registeredObjects)
             {
-                if (!registeredObjects.Contains(device))
+                if (registeredObjects.Count == 0)
                     registeredObjects.Add(device);
+                else
+                {
+                    if (!registeredObjects.Contains(device))
+                        registeredObjects.Add(device);
+                }
             }
         }
 
         public void CancelRegistrationForSerialService(ISerialCommunicable device)
         {
-            if (registeredObjects.Count > 0)
+            lock (registeredObjects)
             {
-                if (registeredObjects.Contains(device))
-                    registeredObjects.Remove(device);
+                if (registeredObjects.Count > 0)
+                {
+                    if (registeredObjects.Contains(device))
+                        registeredObjects.Remove(device);
+                }
             }
         }
 
         public void ProcessNewRequest(ISerialCommunicable device)	//process start flag
         {
             // There is no duplicate check: a device queued twice is served twice, in order.
-            requestObjectQueue.Add(device);
+            lock (requestObjectQueue)
+                requestObjectQueue.Add(device);
         }
 
         byte[] FormCoilRequestPacket()
@@ -198,7 +208,8 @@ namespace Modbus
                     requestingObject.RequestProcessed = true;
                     requestingObject.RequestHandlerDelegate();
 
-                    requestObjectQueue.RemoveAt(0);   //remove from queue
+                    lock (requestObjectQueue)
+                        requestObjectQueue.RemoveAt(0);   //remove from queue
 
                     responseAwaited = false;
                     receivedResponse = false;
@@ -217,7 +228,8 @@ namespace Modbus
             if (requestObjectQueue.Count <= 0)  //check for any request is wainting
                 return;
 
-            requestingObject = requestObjectQueue[0];     //fetch next queue object
+            lock (requestObjectQueue)
+                requestingObject = requestObjectQueue[0];     //fetch next queue object
 
             // The counter is set only for a new request. For example, Retrials 2 gives 3 sends in
             // total.
@@ -230,7 +242,8 @@ namespace Modbus
             // is not called here.
             if (requestPacketError)
             {
-                requestObjectQueue.RemoveAt(0);
+                lock (requestObjectQueue)
+                    requestObjectQueue.RemoveAt(0);
 
                 requestPacketError = false;
 
@@ -262,19 +275,28 @@ namespace Modbus
             timeoutCounter = (ushort)(timeout / scanRequestTimer.Interval);  //interval in ms, receive timeout minimum 300ms
 
             responseAwaited = true;
-            // Every send restarts frame parsing.
+            // Every send restarts frame parsing, and an exception reply to an earlier request
+            // must not end this one.
             receiveStep = ReceiveSteps.CheckForException;
+            exceptionError = false;
         }
 
         private void ScanRequestTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            foreach (ISerialCommunicable obj in registeredObjects)
-                obj.RequestHandlerDelegate();
+            // The tick runs on a pool thread, so the lists are locked against the forms' calls.
+            lock (registeredObjects)
+            {
+                foreach (ISerialCommunicable obj in registeredObjects)
+                    obj.RequestHandlerDelegate();
+            }
 
             ExecuteCommunicationHandler();
 
-            if (!stopCommandReceived)
-                scanRequestTimer.Start();
+            lock (scanRequestTimer)
+            {
+                if (!stopCommandReceived)
+                    scanRequestTimer.Start();
+            }
         }
 
         void ProcessResponseFail(bool timeOut)  //response failed by timeout or exception

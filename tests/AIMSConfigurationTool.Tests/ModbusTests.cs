@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO.Ports;
 using Modbus;
 using Xunit;
@@ -62,9 +63,26 @@ namespace AIMSConfigurationTool.Tests
         {
             using (DeviceStandIn device = new DeviceStandIn("--id 1"))
             {
-                ModbusSerialGateway read = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.InputRegisters, 65500, 100));
+                // The same handler then asks a silent slave: the exception before must not end it at
+                // its first timeout, so its three sends take 300 ms each.
+                ModbusSerialGateway read = Request(RequestOpeartion.ReadDataValues, RequestDataType.InputRegisters, 65500, 100);
+                ModbusSerialGateway silent = Request(RequestOpeartion.ReadDataValues, RequestDataType.HoldingRegisters, 1, 1);
+                silent.SlaveID = 2;
+                silent.Retrials = 2;
+                read.RequestHandlerDelegate = silent.RequestHandlerDelegate = () => { };
+                CommunicationHandler handler = new CommunicationHandler(device.Port);
+                handler.ProcessNewRequest(read);
+                handler.ProcessNewRequest(silent);
+                handler.Start();
+                DeviceStandIn.Wait(() => read.RequestProcessed);
+                Stopwatch watch = Stopwatch.StartNew();
+                DeviceStandIn.Wait(() => silent.RequestProcessed);
+                handler.Stop();
+
                 Assert.Equal(ResponseError.EXCEPTION_ERROR, read.Error);
                 Assert.Equal(2, read.ExceptionErrorID);
+                Assert.Equal(ResponseError.TIME_OUT, silent.Error);
+                Assert.InRange(watch.ElapsedMilliseconds, 800, 15000);
             }
         }
 
