@@ -66,6 +66,10 @@ namespace Parameters
                     ValueErrorNotifyer?.Invoke(this, (error == 1)); //notify value error (true for low limit)
                 }
 
+                // A rejected value, or one clipped to the value already held, changes nothing.
+                if (this.value == value)
+                    return;
+
                 this.value = value;  //finally assign value
                 ValueChanged = true;      //set value changed flag
             }
