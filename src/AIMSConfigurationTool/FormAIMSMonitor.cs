@@ -94,6 +94,8 @@ namespace AIMSConfigurationTool
                     periodicTimer.Stop();
 
                     MessageBox.Show(sb.ToString(), "Communication Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                    periodicTimer.Start();
                 }
             }
             else

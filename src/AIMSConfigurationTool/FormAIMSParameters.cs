@@ -330,6 +330,7 @@ namespace AIMSConfigurationTool
             using (Stream stream = File.OpenRead(fileName))
             {
                 BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new FormAOMSParameters.ParameterFileBinder();
                 try
                 {
                     aiChannels = (Channels)bf.Deserialize(stream);

@@ -90,6 +90,8 @@ namespace AIMSConfigurationTool
                     periodicTimer.Stop();
 
                     MessageBox.Show(sb.ToString(), "Communication Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                    periodicTimer.Start();
                 }
             }
             else

@@ -828,7 +828,7 @@ namespace AIMSConfigurationTool
         /// <summary>
         /// Restricts parameter file deserialization to the application's own types and core library data and collection types.
         /// </summary>
-        private sealed class ParameterFileBinder : System.Runtime.Serialization.SerializationBinder
+        internal sealed class ParameterFileBinder : System.Runtime.Serialization.SerializationBinder
         {
             /// <summary>
             /// Resolves the type of a serialized object, rejecting types from foreign assemblies.

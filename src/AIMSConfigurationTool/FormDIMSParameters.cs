@@ -220,6 +220,7 @@ namespace AIMSConfigurationTool
             using (Stream stream = File.OpenRead(fileName))
             {
                 BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new FormAOMSParameters.ParameterFileBinder();
                 try
                 {
                     diChannels = (DIChannels)bf.Deserialize(stream);

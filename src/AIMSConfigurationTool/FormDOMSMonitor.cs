@@ -108,10 +108,12 @@ namespace AIMSConfigurationTool
                         sb.AppendLine("Noisy or Loose Communication Link");
                     }
 
-                    // The timer is left stopped after this message, so the clock and polling halt.
+                    // Stopped while the box is open, so that ticks do not stack up more boxes.
                     periodicTimer.Stop();
 
                     MessageBox.Show(sb.ToString(), "Communication Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                    periodicTimer.Start();
                 }
             }
             else

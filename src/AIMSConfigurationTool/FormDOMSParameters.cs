@@ -401,6 +401,7 @@ namespace AIMSConfigurationTool
             using (Stream strmReadFile = File.OpenRead(fname))
             {
                 BinaryFormatter binFormatter = new BinaryFormatter();
+                binFormatter.Binder = new FormAOMSParameters.ParameterFileBinder();
                 DOChannels dio;
 
                 try

@@ -135,6 +135,8 @@ namespace AIMSConfigurationTool
             bool setFlag = (((Button)sender).Text == "Write") ? true : false;
             GetSetDeviceCommPort(setFlag);
 
+            // A request still running is dropped with its handler, so only one uses the port.
+            commHandler?.Stop();
             commHandler = new CommunicationHandler(sp);
             mbObject.RequestProcessed = false;
             commHandler.ProcessNewRequest(mbObject);

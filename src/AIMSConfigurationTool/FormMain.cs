@@ -810,7 +810,7 @@ namespace AIMSConfigurationTool
 
             try
             {
-                FileStream fileStream = new FileStream(filePath, FileMode.OpenOrCreate);
+                FileStream fileStream = new FileStream(filePath, FileMode.Create);
                 memStream.WriteTo(fileStream);
 
                 fileStream.Close();

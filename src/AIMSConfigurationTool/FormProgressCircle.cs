@@ -40,6 +40,7 @@ namespace AIMSConfigurationTool
             formProgressCircle.lblMessage.Text = message;
             // Blocks until the form closes, so the work being waited on must run elsewhere.
             formProgressCircle.ShowDialog();
+            formProgressCircle.Dispose();
         }
         static public void CloseProgressCircle()
         {
@@ -49,7 +50,8 @@ namespace AIMSConfigurationTool
 
         private void FormProgressCircle_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.DrawImage(SystemIcons.Information.ToBitmap(), 20, 20);
+            using (Bitmap icon = SystemIcons.Information.ToBitmap())
+                e.Graphics.DrawImage(icon, 20, 20);
         }
     }
 }
