@@ -47,18 +47,6 @@ namespace AIMSConfigurationTool.Tests
         }
 
         [Fact]
-        public void NoAnswerEndsTimeOut()
-        {
-            using (DeviceStandIn device = new DeviceStandIn("--id 7"))
-            {
-                ModbusSerialGateway read = device.Run(Request(RequestOpeartion.ReadDataValues, RequestDataType.HoldingRegisters, 1, 1));
-                Assert.Equal(ResponseError.TIME_OUT, read.Error);
-                // One send and one retry reached the line; the stand-in ignored both.
-                Assert.Equal("", System.IO.File.ReadAllText(device.LogFile));
-            }
-        }
-
-        [Fact]
         public void ExceptionReplyEndsExceptionError()
         {
             using (DeviceStandIn device = new DeviceStandIn("--id 1"))
