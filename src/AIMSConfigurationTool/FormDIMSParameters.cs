@@ -98,7 +98,7 @@ namespace AIMSConfigurationTool
                 nudDebouncingTimedi9, nudDebouncingTimedi10, nudDebouncingTimedi11, nudDebouncingTimedi12,
                 nudDebouncingTimedi13, nudDebouncingTimedi14, nudDebouncingTimedi15, nudDebouncingTimedi16
             };
-            numList[i].Value = (decimal)dims.Channel[i].FilterTime;
+            numList[i].Value = dims.Channel[i].FilterTime;
         }
         private bool CheckDeviceCommStatus()
         {

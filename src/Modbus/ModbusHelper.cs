@@ -72,7 +72,7 @@ namespace Modbus
             //check modbus crc only for rtu
             ushort crc = CRC16.CalcCRC16(rcvBuffer, 0, rcvBuffer.Length - 2);
 
-            ushort pkCrc = BitConverter.ToUInt16((byte[])rcvBuffer, rcvBuffer.Length - 2);
+            ushort pkCrc = BitConverter.ToUInt16(rcvBuffer, rcvBuffer.Length - 2);
 
             if (crc != pkCrc)
                 return false;
