@@ -400,7 +400,6 @@ namespace Modbus
                 return;   //for write operation no further data processing needed
 
 
-            ushort numReads = requestingObject.ReadQuantity;
             // This strips the id, function code and byte count in front and the CRC behind. For
             // example, a 2-register read (9 bytes) leaves 4 data bytes.
             byte[] buff = new byte[receiveBuffer.Count - 5];
@@ -409,13 +408,13 @@ namespace Modbus
             if (requestingObject.DataType == RequestDataType.HoldingRegisters || requestingObject.DataType == RequestDataType.InputRegisters)
             {
                 requestingObject.RegValues.Clear();
-                requestingObject.RegValues.AddRange(ModbusHelper.GetUInt16Array((byte[])buff));
+                requestingObject.RegValues.AddRange(ModbusHelper.GetUInt16Array(buff));
             }
             else if (requestingObject.DataType == RequestDataType.DiscreteInputs || requestingObject.DataType == RequestDataType.Coils)
             {
                 requestingObject.CoilValues.Clear();
-                // numReads drops the padding bits in the last byte.
-                requestingObject.CoilValues.AddRange(ModbusHelper.GetBools((byte[])buff, (int)numReads));
+                // ReadQuantity drops the padding bits in the last byte.
+                requestingObject.CoilValues.AddRange(ModbusHelper.GetBools(buff, requestingObject.ReadQuantity));
             }
         }
     }

@@ -98,15 +98,14 @@ namespace Parameters
 
                 // Signed parameters read the word as two's complement. For example, 0xFFF6 becomes
                 // -10, which gives -1.0 at resolution 1.
-                ushort temp = value;
                 double dvalue;
 
                 //check signed data decoding
 
                 if( DataType == ParaType.NumericSigned )
-                    dvalue = (short)temp;
+                    dvalue = (short)value;
                 else
-                    dvalue = (double)temp;
+                    dvalue = value;
 
                 int res = (int)GetResolution();
                 double[] scale = { 1,10,100,1000,10000};
@@ -155,7 +154,6 @@ namespace Parameters
                 // "1.500".
                 string[] descimal = { "0", "0.0", "0.00", "0.000", "0.0000" };
                 int res = (int)GetResolution();
-                string temp = descimal[res];
 
                 string str = "";
                 switch (DataType)
@@ -163,7 +161,7 @@ namespace Parameters
                     case ParaType.NumericSigned:
                     case ParaType.NumericUnsigned:
                     case ParaType.ListItem:
-                        str = value.ToString(temp);  //convert to string
+                        str = value.ToString(descimal[res]);  //convert to string
                         break;
                     case ParaType.Event:
                         str = (value == 0) ? "" : "✔";  
