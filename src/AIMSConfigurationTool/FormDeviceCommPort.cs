@@ -178,8 +178,7 @@ namespace AIMSConfigurationTool
             pbrCommStatus.Value = 0;
             pbrCommStatus.Enabled = false;
 
-            // Operation 0 is treated as the read request here and below.
-            string op = (mbObject.Operation == 0) ? "Read" : "Write";
+            string op = (mbObject.Operation == RequestOpeartion.ReadDataValues) ? "Read" : "Write";
             StringBuilder sb = new StringBuilder();
 
             if (progressCounter == 100 || mbObject.Error != ResponseError.NONE)
@@ -192,7 +191,7 @@ namespace AIMSConfigurationTool
 
             sb.AppendLine("Device " + op + " Successfull.");
             MessageBox.Show(sb.ToString(), "Device Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            if (mbObject.Operation == 0)
+            if (mbObject.Operation == RequestOpeartion.ReadDataValues)
             {
                 nudSlaveID.Value = mbObject.RegValues[0];
                 // Read values are used directly as list positions, so they must fall within 0 to 6

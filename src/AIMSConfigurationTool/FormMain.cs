@@ -147,14 +147,14 @@ namespace AIMSConfigurationTool
 
             // versionIndex must lie within the chosen model's array, or the access throws
             // IndexOutOfRangeException. An unknown modelIndex yields an empty string.
-            switch (modelIndex)
+            switch ((Models)modelIndex)
             {
-                case 0: ver = CIM_versions[versionIndex]; break;
-                case 1: ver = CIM_Plus_Versions[versionIndex]; break;
-                case 2: ver = AIMS_Versions[versionIndex]; break;
-                case 3: ver = DIMS_Versions[versionIndex]; break;
-                case 4: ver = DOMS_Versions[versionIndex]; break;
-                case 5: ver = AOMS_Versions[versionIndex]; break;
+                case Models.CIM: ver = CIM_versions[versionIndex]; break;
+                case Models.CIM_PLUS: ver = CIM_Plus_Versions[versionIndex]; break;
+                case Models.AIMS: ver = AIMS_Versions[versionIndex]; break;
+                case Models.DIMS: ver = DIMS_Versions[versionIndex]; break;
+                case Models.DOMS: ver = DOMS_Versions[versionIndex]; break;
+                case Models.AOMS: ver = AOMS_Versions[versionIndex]; break;
             }
             return ver;
         }
@@ -201,14 +201,14 @@ namespace AIMSConfigurationTool
         /// </summary>
         void UpdateModelDictionary()
         {
-            // These keys are the model indices used by every switch in this form and compared with
-            // the tens digit the device reports. Change them together.
-            deviceModels[0] = "CIM";
-            deviceModels[1] = "CIM Plus";
-            deviceModels[2] = "AIMS";
-            deviceModels[3] = "DIMS";
-            deviceModels[4] = "DOMS";
-            deviceModels[5] = "AOMS";
+            // These keys are the Models values that every switch in this form uses, and they are
+            // compared with the tens digit the device reports.
+            deviceModels[(int)Models.CIM] = "CIM";
+            deviceModels[(int)Models.CIM_PLUS] = "CIM Plus";
+            deviceModels[(int)Models.AIMS] = "AIMS";
+            deviceModels[(int)Models.DIMS] = "DIMS";
+            deviceModels[(int)Models.DOMS] = "DOMS";
+            deviceModels[(int)Models.AOMS] = "AOMS";
         }
 
         /// <summary>
@@ -242,16 +242,14 @@ namespace AIMSConfigurationTool
         {
             cbxVersion.Items.Clear();
             // Model keys 0 to 5 each have a list; any other key leaves the list empty.
-            int model = this.selectedModel;
-
-            switch (model)
+            switch (ModelName)
             {
-                case 0: cbxVersion.Items.AddRange(CIM_versions); break;
-                case 1: cbxVersion.Items.AddRange(CIM_Plus_Versions); break;
-                case 2: cbxVersion.Items.AddRange(AIMS_Versions); break;
-                case 3: cbxVersion.Items.AddRange(DIMS_Versions); break;
-                case 4: cbxVersion.Items.AddRange(DOMS_Versions); break;
-                case 5: cbxVersion.Items.AddRange(AOMS_Versions); break;
+                case Models.CIM: cbxVersion.Items.AddRange(CIM_versions); break;
+                case Models.CIM_PLUS: cbxVersion.Items.AddRange(CIM_Plus_Versions); break;
+                case Models.AIMS: cbxVersion.Items.AddRange(AIMS_Versions); break;
+                case Models.DIMS: cbxVersion.Items.AddRange(DIMS_Versions); break;
+                case Models.DOMS: cbxVersion.Items.AddRange(DOMS_Versions); break;
+                case Models.AOMS: cbxVersion.Items.AddRange(AOMS_Versions); break;
             }
 
             // Selecting index 0 and then the last index makes SelectedIndexChanged fire for the
@@ -423,11 +421,11 @@ namespace AIMSConfigurationTool
         /// </summary>
         private void ShowDeviceMonitoringForm()
         {
-            switch (selectedModel)
+            switch (ModelName)
             {
-                case 0:
-                case 1:
-                case 2:
+                case Models.CIM:
+                case Models.CIM_PLUS:
+                case Models.AIMS:
 
                     // CIM, CIM Plus and AIMS share the AIMS forms. This form is hidden, not
                     // closed, and is passed to the child together with the open port.
@@ -436,21 +434,21 @@ namespace AIMSConfigurationTool
                     frmAIMS.Show();
                     break;
 
-                case 3:
+                case Models.DIMS:
 
                     formDIMSMonitor frmDIMS = new formDIMSMonitor(this, this.sp);
                     this.Hide();
                     frmDIMS.Show();
                     break;
 
-                case 4:
+                case Models.DOMS:
 
                     FormDOMSMonitor frmDOMS = new FormDOMSMonitor(this, this.sp);
                     this.Hide();
                     frmDOMS.Show();
                     break;
 
-                case 5:
+                case Models.AOMS:
 
                     FormAOMSMonitor frmAOMS = new FormAOMSMonitor(this, this.sp);
                     this.Hide();
@@ -464,11 +462,11 @@ namespace AIMSConfigurationTool
         /// </summary>
         private void ShowOnlineParameterSettingForm()
         {
-            switch (selectedModel)
+            switch (ModelName)
             {
-                case 0:
-                case 1:
-                case 2:
+                case Models.CIM:
+                case Models.CIM_PLUS:
+                case Models.AIMS:
 
                     FormAIMSParameters frmAIMS = new FormAIMSParameters(this, true, this.sp);
 
@@ -476,7 +474,7 @@ namespace AIMSConfigurationTool
                     frmAIMS.Show();
                     break;
 
-                case 3:
+                case Models.DIMS:
 
                     FormDIMSParameters frmDIMS = new FormDIMSParameters(this, true, this.sp);
 
@@ -484,7 +482,7 @@ namespace AIMSConfigurationTool
                     frmDIMS.Show();
                     break;
 
-                case 4:
+                case Models.DOMS:
 
                     FormDOMSParameters frmDOMS = new FormDOMSParameters(this, true, this.sp);
 
@@ -492,7 +490,7 @@ namespace AIMSConfigurationTool
                     frmDOMS.Show();
                     break;
 
-                case 5:
+                case Models.AOMS:
 
                     FormAOMSParameters frmAOMS = new FormAOMSParameters(this, true, this.sp);
 
@@ -507,11 +505,11 @@ namespace AIMSConfigurationTool
         /// </summary>
         private void ShowOfflineParameterSettingForm()
         {
-            switch (selectedModel)
+            switch (ModelName)
             {
-                case 0:
-                case 1:
-                case 2:
+                case Models.CIM:
+                case Models.CIM_PLUS:
+                case Models.AIMS:
 
                     // Offline forms are given false and no port, unlike the online ones.
                     FormAIMSParameters frmAIMS = new FormAIMSParameters(this, false, null);
@@ -520,21 +518,21 @@ namespace AIMSConfigurationTool
                     frmAIMS.Show();
                     break;
 
-                case 3:
+                case Models.DIMS:
                     FormDIMSParameters frmDIMS = new FormDIMSParameters(this, false, null);
 
                     this.Hide();
                     frmDIMS.Show();
                     break;
 
-                case 4:
+                case Models.DOMS:
                     FormDOMSParameters frmDOMS = new FormDOMSParameters(this, false, null);
 
                     this.Hide();
                     frmDOMS.Show();
                     break;
 
-                case 5:
+                case Models.AOMS:
 
                     FormAOMSParameters frmAOMS = new FormAOMSParameters(this, false, null);
 
@@ -549,9 +547,7 @@ namespace AIMSConfigurationTool
         /// </summary>
         private int GetDeviceVersionModbusAddress()
         {
-            int address = 1597;
-
-            return address;
+            return 1597;
         }
 
         #endregion ModelSpecificFunctions
@@ -717,8 +713,8 @@ namespace AIMSConfigurationTool
             // DeviceVersionIndex holds the model in its tens digit and the version in its units
             // digit, counted from 1. Example: 24 gives model 2 (AIMS) and version index 3, which
             // is "AIMS-4U".
-            int connectedModelIndex = (int)devHandler.DeviceVersionIndex / 10;
-            int connectedVersionIndex = (int)devHandler.DeviceVersionIndex % 10 - 1;
+            int connectedModelIndex = devHandler.DeviceVersionIndex / 10;
+            int connectedVersionIndex = devHandler.DeviceVersionIndex % 10 - 1;
 
             // A value below 10 gives model part 0. It is not compared; the user is only warned and
             // the check is treated as passed.
@@ -844,32 +840,32 @@ namespace AIMSConfigurationTool
 
         private void lblClickHere_Click(object sender, EventArgs e)
         {
-            // The AIMS manual is the default. It is kept for model 2 and for any model without its
+            // The AIMS manual is the default. It is kept for AIMS and for any model without its
             // own case below.
             byte[] fileData = CalibrationTool.Properties.Resources.AIMS_04_08;
             string fileName = "AIMS.pdf";
 
-            switch (this.selectedModel)
+            switch (ModelName)
             {
-                case 0: // CIM
+                case Models.CIM:
                     {
                         fileData = CalibrationTool.Properties.Resources.CIM_A4;
                         fileName = "CIM.pdf";
                         break;
                     }
-                case 1:// CIM Plus
+                case Models.CIM_PLUS:
                     {
                         fileData = CalibrationTool.Properties.Resources.CIM_Plus___8___16;
                         fileName = "CIMPlus.pdf";
                         break;
                     }
-                case 3: // DIMS
+                case Models.DIMS:
                     {
                         fileData = CalibrationTool.Properties.Resources.DIMS_8_16;
                         fileName = "DIMS_8_16.pdf";
                         break;
                     }
-                case 5: // AOMS
+                case Models.AOMS:
                     {
                         fileData = CalibrationTool.Properties.Resources.AOMS_4_8;
                         fileName = "AOMS_4_8.pdf";
