@@ -237,7 +237,7 @@ namespace AIMSConfigurationTool
             this.gbxDO1.TabStop = false;
             this.gbxDO1.Text = "DO - 1";
             this.gbxDO1.TextColor = System.Drawing.Color.Blue;
-            this.gbxDO1.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
+            this.gbxDO1.Enter += new System.EventHandler(this.gbxDO_Enter);
             // 
             // nudPulseOffTimeDO1
             // 
@@ -343,7 +343,7 @@ namespace AIMSConfigurationTool
             this.cbxDO1Type.Name = "cbxDO1Type";
             this.cbxDO1Type.Size = new System.Drawing.Size(90, 21);
             this.cbxDO1Type.TabIndex = 1;
-            this.cbxDO1Type.SelectedIndexChanged += new System.EventHandler(this.cbxDO6Type_SelectedIndexChanged);
+            this.cbxDO1Type.SelectedIndexChanged += new System.EventHandler(this.cbxDOType_SelectedIndexChanged);
             // 
             // lblDO1Type
             // 
@@ -371,7 +371,7 @@ namespace AIMSConfigurationTool
             this.gbxDO2.TabStop = false;
             this.gbxDO2.Text = "DO - 2";
             this.gbxDO2.TextColor = System.Drawing.Color.Blue;
-            this.gbxDO2.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
+            this.gbxDO2.Enter += new System.EventHandler(this.gbxDO_Enter);
             // 
             // nudPulseOffTimeDO2
             // 
@@ -477,7 +477,7 @@ namespace AIMSConfigurationTool
             this.cbxDO2Type.Name = "cbxDO2Type";
             this.cbxDO2Type.Size = new System.Drawing.Size(90, 21);
             this.cbxDO2Type.TabIndex = 1;
-            this.cbxDO2Type.SelectedIndexChanged += new System.EventHandler(this.cbxDO6Type_SelectedIndexChanged);
+            this.cbxDO2Type.SelectedIndexChanged += new System.EventHandler(this.cbxDOType_SelectedIndexChanged);
             // 
             // lblDO2Type
             // 
@@ -505,7 +505,7 @@ namespace AIMSConfigurationTool
             this.gbxDO3.TabStop = false;
             this.gbxDO3.Text = "DO - 3";
             this.gbxDO3.TextColor = System.Drawing.Color.Blue;
-            this.gbxDO3.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
+            this.gbxDO3.Enter += new System.EventHandler(this.gbxDO_Enter);
             // 
             // nudPulseOffTimeDO3
             // 
@@ -611,7 +611,7 @@ namespace AIMSConfigurationTool
             this.cbxDO3Type.Name = "cbxDO3Type";
             this.cbxDO3Type.Size = new System.Drawing.Size(90, 21);
             this.cbxDO3Type.TabIndex = 1;
-            this.cbxDO3Type.SelectedIndexChanged += new System.EventHandler(this.cbxDO6Type_SelectedIndexChanged);
+            this.cbxDO3Type.SelectedIndexChanged += new System.EventHandler(this.cbxDOType_SelectedIndexChanged);
             // 
             // lblDO3Type
             // 
@@ -639,7 +639,7 @@ namespace AIMSConfigurationTool
             this.gbxDO6.TabStop = false;
             this.gbxDO6.Text = "DO -6";
             this.gbxDO6.TextColor = System.Drawing.Color.Blue;
-            this.gbxDO6.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
+            this.gbxDO6.Enter += new System.EventHandler(this.gbxDO_Enter);
             // 
             // nudPulseOffTimeDO6
             // 
@@ -745,7 +745,7 @@ namespace AIMSConfigurationTool
             this.cbxDO6Type.Name = "cbxDO6Type";
             this.cbxDO6Type.Size = new System.Drawing.Size(90, 21);
             this.cbxDO6Type.TabIndex = 1;
-            this.cbxDO6Type.SelectedIndexChanged += new System.EventHandler(this.cbxDO6Type_SelectedIndexChanged);
+            this.cbxDO6Type.SelectedIndexChanged += new System.EventHandler(this.cbxDOType_SelectedIndexChanged);
             // 
             // lblDO6Type
             // 
@@ -773,7 +773,7 @@ namespace AIMSConfigurationTool
             this.gbxDO5.TabStop = false;
             this.gbxDO5.Text = "DO - 5";
             this.gbxDO5.TextColor = System.Drawing.Color.Blue;
-            this.gbxDO5.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
+            this.gbxDO5.Enter += new System.EventHandler(this.gbxDO_Enter);
             // 
             // nudPulseOffTimeDO5
             // 
@@ -879,7 +879,7 @@ namespace AIMSConfigurationTool
             this.cbxDO5Type.Name = "cbxDO5Type";
             this.cbxDO5Type.Size = new System.Drawing.Size(90, 21);
             this.cbxDO5Type.TabIndex = 1;
-            this.cbxDO5Type.SelectedIndexChanged += new System.EventHandler(this.cbxDO6Type_SelectedIndexChanged);
+            this.cbxDO5Type.SelectedIndexChanged += new System.EventHandler(this.cbxDOType_SelectedIndexChanged);
             // 
             // lblDO5Type
             // 
@@ -907,7 +907,7 @@ namespace AIMSConfigurationTool
             this.gbxDO4.TabStop = false;
             this.gbxDO4.Text = "DO - 4";
             this.gbxDO4.TextColor = System.Drawing.Color.Blue;
-            this.gbxDO4.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
+            this.gbxDO4.Enter += new System.EventHandler(this.gbxDO_Enter);
             // 
             // nudPulseOffTimeDO4
             // 
@@ -1013,7 +1013,7 @@ namespace AIMSConfigurationTool
             this.cbxDO4Type.Name = "cbxDO4Type";
             this.cbxDO4Type.Size = new System.Drawing.Size(90, 21);
             this.cbxDO4Type.TabIndex = 1;
-            this.cbxDO4Type.SelectedIndexChanged += new System.EventHandler(this.cbxDO6Type_SelectedIndexChanged);
+            this.cbxDO4Type.SelectedIndexChanged += new System.EventHandler(this.cbxDOType_SelectedIndexChanged);
             // 
             // lblDO4Type
             // 
@@ -1159,7 +1159,7 @@ namespace AIMSConfigurationTool
             this.gbxFailSafeTime.TabIndex = 99;
             this.gbxFailSafeTime.TabStop = false;
             this.gbxFailSafeTime.TextColor = System.Drawing.Color.Blue;
-            this.gbxFailSafeTime.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
+            this.gbxFailSafeTime.Enter += new System.EventHandler(this.gbxDO_Enter);
             // 
             // label7
             // 

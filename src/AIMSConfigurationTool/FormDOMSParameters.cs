@@ -151,12 +151,12 @@ namespace AIMSConfigurationTool
 
         private void GetSetFailSafeValues(bool writeValue, bool copytoAll, int chan)
         {
-            CheckBox[] chkchk = { chkfailSafeEnableDO1, chkfailSafeEnableDO2, chkfailSafeEnableDO3, chkfailSafeEnableDO4, chkfailSafeEnableDO5, chkfailSafeEnableDO6, chkfailSafeEnableDO1, chkfailSafeEnableDO2, chkfailSafeEnableDO3, chkfailSafeEnableDO4, chkfailSafeEnableDO5, chkfailSafeEnableDO6 };
+            CheckBox[] chkFailSafeEnable = { chkfailSafeEnableDO1, chkfailSafeEnableDO2, chkfailSafeEnableDO3, chkfailSafeEnableDO4, chkfailSafeEnableDO5, chkfailSafeEnableDO6, chkfailSafeEnableDO1, chkfailSafeEnableDO2, chkfailSafeEnableDO3, chkfailSafeEnableDO4, chkfailSafeEnableDO5, chkfailSafeEnableDO6 };
             RadioButton[] rdb = { rdbFailsafeOffDO1, rdbFailsafeOffDO2, rdbFailsafeOffDO3, rdbFailsafeOffDO4, rdbFailsafeOffDO5, rdbFailsafeOffDO6, rdbFailsafeOffDO1, rdbFailsafeOffDO2, rdbFailsafeOffDO3, rdbFailsafeOffDO4, rdbFailsafeOffDO5, rdbFailsafeOffDO6, rdbFailsafeOnDO1, rdbFailsafeOnDO2, rdbFailsafeOnDO3, rdbFailsafeOnDO4, rdbFailsafeOnDO5, rdbFailsafeOnDO6, rdbFailsafeOnDO1, rdbFailsafeOnDO2, rdbFailsafeOnDO3, rdbFailsafeOnDO4, rdbFailsafeOnDO5, rdbFailsafeOnDO6};
 
             if (copytoAll)
             {
-                chkchk[chan].Checked = chkfailSafeEnableDO1.Checked;
+                chkFailSafeEnable[chan].Checked = chkfailSafeEnableDO1.Checked;
                 if(rdbFailsafeOffDO1.Checked == true)
                     rdb[chan].Checked = true;
                 else if (rdbFailsafeOnDO1.Checked == true)
@@ -165,12 +165,12 @@ namespace AIMSConfigurationTool
 
             if (writeValue)
             {
-                doms.Channel[chan].FailSafeEnable = chkchk[chan].Checked;
+                doms.Channel[chan].FailSafeEnable = chkFailSafeEnable[chan].Checked;
                 doms.Channel[chan].FailSafeStatus = ((rdb[chan].Checked) ? false : true);
             }
             else
             {
-                chkchk[chan].Checked = doms.Channel[chan].FailSafeEnable;
+                chkFailSafeEnable[chan].Checked = doms.Channel[chan].FailSafeEnable;
                 if (doms.Channel[chan].FailSafeStatus)
                     rdb[chan + chanCounts].Checked = true;
                 else
@@ -333,7 +333,7 @@ namespace AIMSConfigurationTool
                         }
                         else
                         {
-                            for (int i = 6; i < 12; i++)
+                            for (int i = 6; i < chanCounts; i++)
                             {
                                 GetChannelParameters(i);
                             }
@@ -433,7 +433,7 @@ namespace AIMSConfigurationTool
                 modulVersion = dio.ModuleVersion;
                 doms.FailSafeTime = dio.FailSafeTime;
 
-                for (int i = 0; i < 12; i++)
+                for (int i = 0; i < chanCounts; i++)
                 {
                     DigitalOutput dochannel = dio.GetChannel();
                     doms.Channel[i].OutputStatus = dochannel.OutputStatus;
@@ -452,7 +452,7 @@ namespace AIMSConfigurationTool
                 }
                 else
                 {
-                    for (int i = 6; i < 12; i++)
+                    for (int i = 6; i < chanCounts; i++)
                     {
                         GetChannelParameters(i);
                     }
@@ -506,7 +506,7 @@ namespace AIMSConfigurationTool
 
             if (secondScreen)
             {
-                for (int i = 6; i < 12; i++)
+                for (int i = 6; i < chanCounts; i++)
                 {
                     SetChannelParameters(i);
                 }
@@ -564,7 +564,7 @@ namespace AIMSConfigurationTool
         {
             if (secondScreen)
             {
-                for (int i = 6; i < 12; i++)
+                for (int i = 6; i < chanCounts; i++)
                 {
                     SetChannelParameters(i);
                 }
@@ -605,7 +605,7 @@ namespace AIMSConfigurationTool
 
         private void btnCopytoAll_Click(object sender, EventArgs e)
         {            
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < chanCounts; i++)
             {
                 GetSetoutputTypeValue(true, true, i);
                 GetSetFailSafeValues(true, true, i);
@@ -620,7 +620,7 @@ namespace AIMSConfigurationTool
             }
         }
 
-        private void cbxDO6Type_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbxDOType_SelectedIndexChanged(object sender, EventArgs e)
         {
             NumericUpDown[] nudTime = { nudPulseOffTimeDO1, nudPulseOffTimeDO2, nudPulseOffTimeDO3, nudPulseOffTimeDO4, nudPulseOffTimeDO5, nudPulseOffTimeDO6, nudPulseOffTimeDO1, nudPulseOffTimeDO2, nudPulseOffTimeDO3, nudPulseOffTimeDO4, nudPulseOffTimeDO5, nudPulseOffTimeDO6, nudPulseOnTimeDO1, nudPulseOnTimeDO2, nudPulseOnTimeDO3, nudPulseOnTimeDO4, nudPulseOnTimeDO5, nudPulseOnTimeDO6, nudPulseOnTimeDO1, nudPulseOnTimeDO2, nudPulseOnTimeDO3, nudPulseOnTimeDO4, nudPulseOnTimeDO5, nudPulseOnTimeDO6 };
             Label[] lblPulseTime = { lblPulseOffTimeDO1, lblPulseOffTimeDO2, lblPulseOffTimeDO3, lblPulseOffTimeDO4, lblPulseOffTimeDO5, lblPulseOffTimeDO6, lblPulseOffTimeDO1, lblPulseOffTimeDO2, lblPulseOffTimeDO3, lblPulseOffTimeDO4, lblPulseOffTimeDO5, lblPulseOffTimeDO6, lblPulseOnTimeDO1, lblPulseOnTimeDO2, lblPulseOnTimeDO3, lblPulseOnTimeDO4, lblPulseOnTimeDO5, lblPulseOnTimeDO6, lblPulseOnTimeDO1, lblPulseOnTimeDO2, lblPulseOnTimeDO3, lblPulseOnTimeDO4, lblPulseOnTimeDO5, lblPulseOnTimeDO6 };
@@ -657,7 +657,7 @@ namespace AIMSConfigurationTool
             }
         }
 
-        private void gbxFailSafeTime_Enter_1(object sender, EventArgs e)
+        private void gbxDO_Enter(object sender, EventArgs e)
         {
             paraValueChanged = true;
         }
